@@ -79,23 +79,23 @@ namespace SmsPanelStub {
 
         public doSendSMSResponse doSendSMS(doSendSMSRequest request)
         {
-            doSendSMSRequestBody b = request.Body;
-            string result = SendAll(b.uUsername, b.uPassword, b.uNumber, b.uCellphones, b.uMessage);
+            doSendSMSRequestBody body = request.Body;
+            string result = SendAll(body.uUsername, body.uPassword, body.uNumber, body.uCellphones, body.uMessage);
             return new doSendSMSResponse { Body = new doSendSMSResponseBody { doSendSMSResult = result } };
         }
 
         public doSendServiceResponse doSendService(doSendServiceRequest request)
         {
-            doSendServiceRequestBody b = request.Body;
-            string result = SendAll(b.uUsername, b.uPassword, b.uNumber, b.uCellphones, b.uMessage);
+            doSendServiceRequestBody body = request.Body;
+            string result = SendAll(body.uUsername, body.uPassword, body.uNumber, body.uCellphones, body.uMessage);
             return new doSendServiceResponse { Body = new doSendServiceResponseBody { doSendServiceResult = result } };
         }
 
         public doSendArraySMSResponse doSendArraySMS(doSendArraySMSRequest request)
         {
-            doSendArraySMSRequestBody b = request.Body;
-            Account account = gateway.Login(b.uUsername, b.uPassword);
-            string result = string.Join(";", b.uCellphone.Select((cellphone, i) => Send(account, b.uNumber[i], cellphone, b.uMessage[i], 0)));
+            doSendArraySMSRequestBody body = request.Body;
+            Account account = gateway.Login(body.uUsername, body.uPassword);
+            string result = string.Join(";", body.uCellphone.Select((cellphone, i) => Send(account, body.uNumber[i], cellphone, body.uMessage[i], 0)));
             return new doSendArraySMSResponse { Body = new doSendArraySMSResponseBody { doSendArraySMSResult = result } };
         }
 

@@ -25,22 +25,22 @@ namespace SmsPanelStub {
 
         public RegisterSetResponse RegisterSet(RegisterSetRequest request)
         {
-            RegisterSetRequestBody b = request.Body;
-            string result = OwnLine(b.uUsername, b.uPassword, b.uNumber, account => { account.NationalCode = b.uNationalCode; return "1"; });
+            RegisterSetRequestBody body = request.Body;
+            string result = OwnLine(body.uUsername, body.uPassword, body.uNumber, account => { account.NationalCode = body.uNationalCode; return "1"; });
             return new RegisterSetResponse { Body = new RegisterSetResponseBody { RegisterSetResult = result } };
         }
 
         public RegisterGetResponse RegisterGet(RegisterGetRequest request)
         {
-            RegisterGetRequestBody b = request.Body;
-            string result = OwnLine(b.uUsername, b.uPassword, b.uNumber, account => account.NationalCode ?? "");
+            RegisterGetRequestBody body = request.Body;
+            string result = OwnLine(body.uUsername, body.uPassword, body.uNumber, account => account.NationalCode ?? "");
             return new RegisterGetResponse { Body = new RegisterGetResponseBody { RegisterGetResult = result } };
         }
 
         public StatusGetResponse StatusGet(StatusGetRequest request)
         {
-            StatusGetRequestBody b = request.Body;
-            string result = OwnLine(b.uUsername, b.uPassword, b.uNumber, account => account.NationalCode == null ? "0" : "1");
+            StatusGetRequestBody body = request.Body;
+            string result = OwnLine(body.uUsername, body.uPassword, body.uNumber, account => account.NationalCode == null ? "0" : "1");
             return new StatusGetResponse { Body = new StatusGetResponseBody { StatusGetResult = result } };
         }
 
